@@ -1,3 +1,4 @@
+using System;
 using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
@@ -27,6 +28,17 @@ namespace Infoking.BizPeri.Windows.Control
 		public bool RowHeaderCheck { get; set; }
 
 		public string NoMember { get; set; }
+
+		/// <summary>
+		/// 未绑定数据时不结束编辑：Mono 的 DataGrid 此时会因没有 ListManager 而出错
+		/// </summary>
+		protected override void OnLeave(EventArgs e)
+		{
+			if (this.ListManager != null)
+			{
+				base.OnLeave(e);
+			}
+		}
 
 		/// <summary>
 		/// 单击行头切换复选框
@@ -64,25 +76,23 @@ namespace Infoking.BizPeri.Windows.Control
 			{
 				format.Alignment = StringAlignment.Far;
 				format.LineAlignment = StringAlignment.Center;
-				for (int row = 0; row < this.ListManager.Count; row++)
+				for (int y = 0; y < this.ClientSize.Height; y++)
 				{
-					Rectangle cell = this.GetCellBounds(row, 0);
-					if (cell.Y > this.ClientSize.Height)
-					{
-						break;
-					}
-					Rectangle header = new Rectangle(cell.X - this.RowHeaderWidth, cell.Y, this.RowHeaderWidth, cell.Height);
-					if (this.HitTest(header.X + 1, header.Y + header.Height / 2).Row != row)
+					DataGrid.HitTestInfo hit = this.HitTest(this.RowHeaderWidth / 2, y);
+					if (hit.Type != DataGrid.HitTestType.RowHeader || hit.Row >= this.ListManager.Count)
 					{
 						continue;
 					}
+					Rectangle cell = this.GetCellBounds(hit.Row, 0);
+					Rectangle header = new Rectangle(cell.X - this.RowHeaderWidth, cell.Y, this.RowHeaderWidth, cell.Height);
+					y = cell.Bottom;
 					if (this.RowHeaderCheck)
 					{
-						ControlPaint.DrawCheckBox(e.Graphics, header.X + 2, header.Y + (header.Height - 13) / 2, 13, 13, this.checkedRows.Contains(row) ? ButtonState.Checked : ButtonState.Normal);
+						ControlPaint.DrawCheckBox(e.Graphics, header.X + 2, header.Y + (header.Height - 13) / 2, 13, 13, this.checkedRows.Contains(hit.Row) ? ButtonState.Checked : ButtonState.Normal);
 					}
 					if (this.ShowRowIndex)
 					{
-						e.Graphics.DrawString((row + this.RowBeginIndex).ToString(), this.Font, brush, header, format);
+						e.Graphics.DrawString((hit.Row + this.RowBeginIndex).ToString(), this.Font, brush, header, format);
 					}
 				}
 			}

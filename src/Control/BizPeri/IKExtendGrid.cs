@@ -1,3 +1,10 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.IO;
+using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace Infoking.BizPeri.Windows.Control
@@ -51,6 +58,22 @@ namespace Infoking.BizPeri.Windows.Control
 				this.miPrevPage,
 				this.miNextPage,
 				this.miLastPage});
+			this.miQuery.Click += new EventHandler(this.miQuery_Click);
+			this.miRefresh.Click += new EventHandler(this.miRefresh_Click);
+			this.miSort.Click += new EventHandler(this.miSort_Click);
+			this.miCopy.Click += new EventHandler(this.miCopy_Click);
+			this.miPaste.Click += new EventHandler(this.miPaste_Click);
+			this.miExcel.Click += new EventHandler(this.miExcel_Click);
+			this.miPrint.Click += new EventHandler(this.miPrint_Click);
+			this.miPreview.Click += new EventHandler(this.miPreview_Click);
+			this.miFirst.Click += new EventHandler(this.miFirst_Click);
+			this.miPrevious.Click += new EventHandler(this.miPrevious_Click);
+			this.miNext.Click += new EventHandler(this.miNext_Click);
+			this.miLast.Click += new EventHandler(this.miLast_Click);
+			this.miFirstPage.Click += new EventHandler(this.miFirstPage_Click);
+			this.miPrevPage.Click += new EventHandler(this.miPrevPage_Click);
+			this.miNextPage.Click += new EventHandler(this.miNextPage_Click);
+			this.miLastPage.Click += new EventHandler(this.miLastPage_Click);
 		}
 
 		/// <summary>
@@ -300,6 +323,274 @@ namespace Infoking.BizPeri.Windows.Control
 			get { return this.miSeparatorAfterLast.Visible; }
 			set { this.miSeparatorAfterLast.Visible = value; }
 		}
+		#endregion
+
+		#region 命令
+
+		/// <summary>
+		/// 绑定的行，未绑定为 null
+		/// </summary>
+		private DataView View
+		{
+			get { return this.ListManager == null ? null : this.ListManager.List as DataView; }
+		}
+
+		/// <summary>
+		/// 列名一行，每条数据一行，以 Tab 分隔
+		/// </summary>
+		private string[] Lines(DataView view)
+		{
+			string[] lines = new string[view.Count + 1];
+			string[] cells = new string[view.Table.Columns.Count];
+			for (int col = 0; col < cells.Length; col++)
+			{
+				cells[col] = view.Table.Columns[col].ColumnName;
+			}
+			lines[0] = string.Join("\t", cells);
+			for (int row = 0; row < view.Count; row++)
+			{
+				lines[row + 1] = string.Join("\t", view[row].Row.ItemArray);
+			}
+			return lines;
+		}
+
+		/// <summary>
+		/// 打印的文档
+		/// </summary>
+		private PrintDocument Document(DataView view)
+		{
+			string[] lines = this.Lines(view);
+			int next = 0;
+			PrintDocument document = new PrintDocument();
+			document.BeginPrint += delegate
+			{
+				next = 0;
+			};
+			document.PrintPage += delegate(object sender, PrintPageEventArgs e)
+			{
+				float height = this.Font.GetHeight(e.Graphics);
+				StringFormat format = new StringFormat();
+				format.SetTabStops(0, new float[] { 100 });
+				for (float y = e.MarginBounds.Top; next < lines.Length && y + height <= e.MarginBounds.Bottom; y += height)
+				{
+					e.Graphics.DrawString(lines[next++], this.Font, Brushes.Black, e.MarginBounds.Left, y, format);
+				}
+				e.HasMorePages = next < lines.Length;
+			};
+			return document;
+		}
+
+		/// <summary>
+		/// 移到指定行，不越过首末行
+		/// </summary>
+		private void MoveTo(int row)
+		{
+			if (this.ListManager != null && this.ListManager.Count > 0)
+			{
+				this.ListManager.Position = Math.Max(0, Math.Min(this.ListManager.Count - 1, row));
+			}
+		}
+
+		/// <summary>
+		/// 翻到指定页，不越过首末页
+		/// </summary>
+		private void PageTo(int page)
+		{
+			int last = this.DataSourceCount > 0 ? (this.RecordCount + this.DataSourceCount - 1) / this.DataSourceCount : 1;
+			this.CurrentPage = Math.Max(1, Math.Min(last, page));
+		}
+
+		/// <summary>
+		/// 只显示有单元格含查询文本的行
+		/// </summary>
+		private void miQuery_Click(object sender, EventArgs e)
+		{
+			DataView view = this.View;
+			if (view == null)
+			{
+				return;
+			}
+			using (Form dialog = new Form())
+			{
+				TextBox box = new TextBox();
+				Button ok = new Button();
+				box.Dock = DockStyle.Top;
+				ok.Dock = DockStyle.Bottom;
+				ok.Text = "确定";
+				ok.DialogResult = DialogResult.OK;
+				dialog.Text = "查询";
+				dialog.FormBorderStyle = FormBorderStyle.FixedDialog;
+				dialog.StartPosition = FormStartPosition.CenterParent;
+				dialog.ClientSize = new Size(240, box.Height + ok.Height);
+				dialog.AcceptButton = ok;
+				dialog.Controls.Add(box);
+				dialog.Controls.Add(ok);
+				if (dialog.ShowDialog(this) != DialogResult.OK)
+				{
+					return;
+				}
+				string pattern = Regex.Replace(box.Text, @"[\*%\[\]]", "[$0]").Replace("'", "''");
+				string filter = "";
+				foreach (DataColumn column in view.Table.Columns)
+				{
+					filter += (filter.Length == 0 ? "" : " OR ") + "Convert([" + column.ColumnName + "], 'System.String') LIKE '%" + pattern + "%'";
+				}
+				view.RowFilter = box.Text.Length == 0 ? "" : filter;
+			}
+		}
+
+		/// <summary>
+		/// 取消查询和排序
+		/// </summary>
+		private void miRefresh_Click(object sender, EventArgs e)
+		{
+			if (this.View != null)
+			{
+				this.View.RowFilter = "";
+				this.View.Sort = "";
+			}
+		}
+
+		/// <summary>
+		/// 按当前列排序，再次排序则倒序
+		/// </summary>
+		private void miSort_Click(object sender, EventArgs e)
+		{
+			DataView view = this.View;
+			if (view == null)
+			{
+				return;
+			}
+			int col = this.CurrentCell.ColumnNumber;
+			DataGridTableStyle style = this.TableStyles[view.Table.TableName];
+			string column = "[" + (style != null && style.GridColumnStyles.Count > 0 ? style.GridColumnStyles[col].MappingName : view.Table.Columns[col].ColumnName) + "]";
+			view.Sort = view.Sort == column ? column + " DESC" : column;
+		}
+
+		/// <summary>
+		/// 复制显示的行
+		/// </summary>
+		private void miCopy_Click(object sender, EventArgs e)
+		{
+			if (this.View != null)
+			{
+				Clipboard.SetDataObject(string.Join("\r\n", this.Lines(this.View)), true);
+			}
+		}
+
+		/// <summary>
+		/// 剪贴板的每行文本添加为一行，只读时不粘贴
+		/// </summary>
+		private void miPaste_Click(object sender, EventArgs e)
+		{
+			DataView view = this.View;
+			if (view == null || this.ReadOnly)
+			{
+				return;
+			}
+			foreach (string line in Clipboard.GetText().Split('\n'))
+			{
+				if (line.Trim().Length == 0)
+				{
+					continue;
+				}
+				string[] cells = line.TrimEnd('\r').Split('\t');
+				DataRowView row = view.AddNew();
+				for (int col = 0; col < cells.Length && col < view.Table.Columns.Count; col++)
+				{
+					row[col] = cells[col].Length == 0 ? (object)DBNull.Value : cells[col];
+				}
+				row.EndEdit();
+			}
+		}
+
+		/// <summary>
+		/// 导出为 Excel 能打开的 Unicode 文本
+		/// </summary>
+		private void miExcel_Click(object sender, EventArgs e)
+		{
+			if (this.View == null)
+			{
+				return;
+			}
+			SaveFileDialog dialog = new SaveFileDialog();
+			dialog.Filter = "Excel (*.xls)|*.xls";
+			if (dialog.ShowDialog(this) == DialogResult.OK)
+			{
+				File.WriteAllText(dialog.FileName, string.Join("\r\n", this.Lines(this.View)), Encoding.Unicode);
+			}
+		}
+
+		/// <summary>
+		/// 打印
+		/// </summary>
+		private void miPrint_Click(object sender, EventArgs e)
+		{
+			if (this.View == null)
+			{
+				return;
+			}
+			PrintDialog dialog = new PrintDialog();
+			dialog.Document = this.Document(this.View);
+			if (dialog.ShowDialog(this) == DialogResult.OK)
+			{
+				dialog.Document.Print();
+			}
+		}
+
+		/// <summary>
+		/// 打印预览
+		/// </summary>
+		private void miPreview_Click(object sender, EventArgs e)
+		{
+			if (this.View != null)
+			{
+				PrintPreviewDialog dialog = new PrintPreviewDialog();
+				dialog.Document = this.Document(this.View);
+				dialog.ShowDialog(this);
+			}
+		}
+
+		private void miFirst_Click(object sender, EventArgs e)
+		{
+			this.MoveTo(0);
+		}
+
+		private void miPrevious_Click(object sender, EventArgs e)
+		{
+			this.MoveTo(this.CurrentRowIndex - 1);
+		}
+
+		private void miNext_Click(object sender, EventArgs e)
+		{
+			this.MoveTo(this.CurrentRowIndex + 1);
+		}
+
+		private void miLast_Click(object sender, EventArgs e)
+		{
+			this.MoveTo(int.MaxValue);
+		}
+
+		private void miFirstPage_Click(object sender, EventArgs e)
+		{
+			this.PageTo(1);
+		}
+
+		private void miPrevPage_Click(object sender, EventArgs e)
+		{
+			this.PageTo(this.CurrentPage - 1);
+		}
+
+		private void miNextPage_Click(object sender, EventArgs e)
+		{
+			this.PageTo(this.CurrentPage + 1);
+		}
+
+		private void miLastPage_Click(object sender, EventArgs e)
+		{
+			this.PageTo(int.MaxValue);
+		}
+
 		#endregion
 	}
 }
