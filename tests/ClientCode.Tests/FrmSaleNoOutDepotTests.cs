@@ -57,6 +57,12 @@ namespace ClientCode.Tests
 				Assert.Equal("0.00", Find(form, "txtOutdepotSum").Text);
 				Assert.Equal(16, form.Icon.Width);
 				Assert.Equal(FormWindowState.Maximized, form.WindowState);
+				string menu = "";
+				foreach (MenuItem item in ((DataGrid)Find(form, "dgSaleBill")).ContextMenu.MenuItems)
+				{
+					menu += item.Visible ? item.Text + " " : "";
+				}
+				Assert.Equal("查询 刷新 - 排序 复制 粘贴 导出Excel 打印 打印预览 - 首条 上条 下条 末条 - ", menu);
 			}
 		}
 

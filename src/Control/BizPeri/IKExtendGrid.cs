@@ -369,11 +369,13 @@ namespace Infoking.BizPeri.Windows.Control
 			document.PrintPage += delegate(object sender, PrintPageEventArgs e)
 			{
 				float height = this.Font.GetHeight(e.Graphics);
-				StringFormat format = new StringFormat();
-				format.SetTabStops(0, new float[] { 100 });
-				for (float y = e.MarginBounds.Top; next < lines.Length && y + height <= e.MarginBounds.Bottom; y += height)
+				using (StringFormat format = new StringFormat())
 				{
-					e.Graphics.DrawString(lines[next++], this.Font, Brushes.Black, e.MarginBounds.Left, y, format);
+					format.SetTabStops(0, new float[] { 100 });
+					for (float y = e.MarginBounds.Top; next < lines.Length && y + height <= e.MarginBounds.Bottom; y += height)
+					{
+						e.Graphics.DrawString(lines[next++], this.Font, Brushes.Black, e.MarginBounds.Left, y, format);
+					}
 				}
 				e.HasMorePages = next < lines.Length;
 			};
