@@ -433,11 +433,11 @@ namespace Infoking.BizPeri.Windows.Control
 				}
 				string pattern = Regex.Replace(box.Text, @"[\*%\[\]]", "[$0]").Replace("'", "''");
 				string filter = "";
-				foreach (DataColumn column in view.Table.Columns)
+				for (int col = 0; box.Text.Length > 0 && col < view.Table.Columns.Count; col++)
 				{
-					filter += (filter.Length == 0 ? "" : " OR ") + "Convert([" + column.ColumnName + "], 'System.String') LIKE '%" + pattern + "%'";
+					filter += (col == 0 ? "" : " OR ") + "Convert([" + view.Table.Columns[col].ColumnName + "], 'System.String') LIKE '%" + pattern + "%'";
 				}
-				view.RowFilter = box.Text.Length == 0 ? "" : filter;
+				view.RowFilter = filter;
 			}
 		}
 
