@@ -143,6 +143,10 @@ namespace ClientCode.Tests
 				Assert.Equal(3, table.Rows.Count);
 				Assert.Equal(8, table.Rows[1]["Qty"]);
 				Assert.Equal(DBNull.Value, table.Rows[2]["Qty"]);
+				Item(grid, "复制").PerformClick();
+				Item(grid, "粘贴").PerformClick();
+				Assert.Equal(6, table.Rows.Count);
+				Assert.Equal("S8", table.Rows[4]["BillNo"]);
 			}
 		}
 

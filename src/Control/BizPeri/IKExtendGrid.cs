@@ -481,7 +481,7 @@ namespace Infoking.BizPeri.Windows.Control
 		}
 
 		/// <summary>
-		/// 剪贴板的每行文本添加为一行，只读时不粘贴
+		/// 剪贴板的每行文本添加为一行，跳过复制带的列名行，只读时不粘贴
 		/// </summary>
 		private void miPaste_Click(object sender, EventArgs e)
 		{
@@ -490,9 +490,10 @@ namespace Infoking.BizPeri.Windows.Control
 			{
 				return;
 			}
+			string header = this.Lines(view)[0];
 			foreach (string line in Clipboard.GetText().Split('\n'))
 			{
-				if (line.Trim().Length == 0)
+				if (line.Trim().Length == 0 || line.TrimEnd('\r') == header)
 				{
 					continue;
 				}
