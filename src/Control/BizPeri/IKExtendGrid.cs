@@ -336,17 +336,25 @@ namespace Infoking.BizPeri.Windows.Control
 		}
 
 		/// <summary>
-		/// 列名一行，每条数据一行，以 Tab 分隔
+		/// 以 Tab 分隔的列名
 		/// </summary>
-		private string[] Lines(DataView view)
+		private string Header(DataView view)
 		{
-			string[] lines = new string[view.Count + 1];
 			string[] cells = new string[view.Table.Columns.Count];
 			for (int col = 0; col < cells.Length; col++)
 			{
 				cells[col] = view.Table.Columns[col].ColumnName;
 			}
-			lines[0] = string.Join("\t", cells);
+			return string.Join("\t", cells);
+		}
+
+		/// <summary>
+		/// 列名一行，每条数据一行，以 Tab 分隔
+		/// </summary>
+		private string[] Lines(DataView view)
+		{
+			string[] lines = new string[view.Count + 1];
+			lines[0] = this.Header(view);
 			for (int row = 0; row < view.Count; row++)
 			{
 				lines[row + 1] = string.Join("\t", view[row].Row.ItemArray);
@@ -490,14 +498,15 @@ namespace Infoking.BizPeri.Windows.Control
 			{
 				return;
 			}
-			string header = this.Lines(view)[0];
-			foreach (string line in Clipboard.GetText().Split('\n'))
+			string header = this.Header(view);
+			foreach (string text in Clipboard.GetText().Split('\n'))
 			{
-				if (line.Trim().Length == 0 || line.TrimEnd('\r') == header)
+				string line = text.TrimEnd('\r');
+				if (line.Trim().Length == 0 || line == header)
 				{
 					continue;
 				}
-				string[] cells = line.TrimEnd('\r').Split('\t');
+				string[] cells = line.Split('\t');
 				DataRowView row = view.AddNew();
 				for (int col = 0; col < cells.Length && col < view.Table.Columns.Count; col++)
 				{
